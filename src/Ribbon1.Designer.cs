@@ -23,6 +23,13 @@ namespace EvbeRia
         internal RibbonCheckBox chkBxIncludeLastLine;
         internal RibbonBox box3;
         internal RibbonEditBox edBxRepeatEvry;
+        internal RibbonButton btnDLRange;
+        internal RibbonButton button1;
+        internal RibbonButton btnLineEvery;
+        internal RibbonButton btnHdrEvery;
+        internal RibbonButton btnEwkSum;
+        internal RibbonButton btnAbout;
+        internal RibbonSplitButton splitButton1;
 
         public Ribbon1()
             : base(Globals.Factory.GetRibbonFactory())
