@@ -72,7 +72,7 @@ namespace EvbeRia
                 Marshal.ReleaseComObject(shts);
             }
             Marshal.ReleaseComObject(curWB);
-            using (Frm_EWKSum frm = new Frm_EWKSum())
+            using (Frm_EWKSum frm = new Frm_EWKSum(sheetList))
             {
                 frm.ShowDialog();
             }
