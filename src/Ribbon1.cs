@@ -66,7 +66,7 @@ namespace EvbeRia
         {
             Workbook curWB = Globals.ThisAddIn.Application.ActiveWorkbook;
             List<string> sheetList = new List<string>();
-            foreach (Worksheet shts in curWB.Sheets)
+            foreach (Worksheet shts in curWB.Worksheets)
             {
                 sheetList.Add(shts.Name);
                 Marshal.ReleaseComObject(shts);

@@ -38,13 +38,18 @@ namespace Microsoft.Office.Interop.Excel
         readonly XLWorkbook x;
         public Workbook(XLWorkbook x) { this.x = x; }
         public Names Names => new Names(x);
-        public Sheets Sheets => new Sheets(x);
+        public Sheets Sheets => new Sheets(x, Charts);
+        public Sheets Worksheets => new Sheets(x, new ArrayList());
+        public ArrayList Charts { get; } = new ArrayList(); // chart sheets, listed only by Sheets
     }
+
+    public class Chart { }
 
     public class Sheets : IEnumerable
     {
         readonly XLWorkbook x;
-        public Sheets(XLWorkbook x) { this.x = x; }
+        readonly ArrayList charts;
+        public Sheets(XLWorkbook x, ArrayList charts) { this.x = x; this.charts = charts; }
         public int Count => x.Worksheets.Count;
         public dynamic this[object index] => new Worksheet(index is string name ? x.Worksheet(name) : x.Worksheet((int)index));
 
@@ -55,7 +60,7 @@ namespace Microsoft.Office.Interop.Excel
             return new Worksheet(x.Worksheets.Add("Sheet" + n, ((Worksheet)After).X.Position + 1));
         }
 
-        public IEnumerator GetEnumerator() => x.Worksheets.Select(w => new Worksheet(w)).GetEnumerator();
+        public IEnumerator GetEnumerator() => x.Worksheets.Select(w => (object)new Worksheet(w)).Concat(charts.Cast<object>()).GetEnumerator();
     }
 
     public class Worksheet

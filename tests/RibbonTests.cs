@@ -148,6 +148,7 @@ public class RibbonTests
     public void EarthworkSummary_WarnsWhenNothingTickedOrSummaryExists()
     {
         Ribbon1 ribbon = Start("Main", "A1");
+        Globals.ThisAddIn.Application.ActiveWorkbook.Charts.Add(new Excel.Chart());
         Answer(f => Click(f, "btnOK"), Close, f => Click(f, "btnCancel"));
         ribbon.btnEwkSum.PerformClick();
         wb.AddWorksheet("Earthwork Summary");
