@@ -84,7 +84,6 @@ namespace EvbeRia
             if (i <= 0) return;
             Range rng = Globals.ThisAddIn.Application.ActiveWindow.RangeSelection;
             Range rows = rng.Rows;
-            Range cols = rng.Columns;
             int k = rows.Count;
             if (k > i)
             {
@@ -115,7 +114,6 @@ namespace EvbeRia
                     Marshal.ReleaseComObject(selRow);
                 }
             }
-            Marshal.ReleaseComObject(cols);
             Marshal.ReleaseComObject(rows);
             Marshal.ReleaseComObject(rng);
         }
@@ -134,7 +132,6 @@ namespace EvbeRia
             int rngCount = rng.Rows.Count;
             if (!int.TryParse(edBxRepeatEvry.Text, out int i)) return;
             if (i <= 0) return;
-            Workbook curWB = app.ActiveWorkbook;
             Worksheet curSheet = app.ActiveSheet;
             Range usedRng = curSheet.UsedRange;
             int usedRngCount = usedRng.Rows.Count;
@@ -169,7 +166,6 @@ namespace EvbeRia
             Marshal.ReleaseComObject(usedRng);
             Marshal.ReleaseComObject(rng);
             Marshal.ReleaseComObject(curSheet);
-            Marshal.ReleaseComObject(curWB);
         }
 
         private void Btn_About(object sender, RibbonControlEventArgs e)
