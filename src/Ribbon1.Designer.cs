@@ -111,7 +111,7 @@ namespace EvbeRia
             this.btnDLRange.ScreenTip = "Data Link Named Range";
             this.btnDLRange.ShowImage = true;
             this.btnDLRange.SuperTip = "Creates Named Range \"DL_<SheetName>\"";
-            this.btnDLRange.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.BtnClick_MQNamedRange);
+            this.btnDLRange.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.BtnClick_DLNamedRange);
             // 
             // group2
             // 

@@ -14,7 +14,7 @@ namespace EvbeRia
 
         }
 
-        private void BtnClick_MQNamedRange(object sender, RibbonControlEventArgs e)
+        private void BtnClick_DLNamedRange(object sender, RibbonControlEventArgs e)
         {
             Microsoft.Office.Interop.Excel.Application app = Globals.ThisAddIn.Application;
             Workbook currWB = app.ActiveWorkbook;
@@ -66,10 +66,10 @@ namespace EvbeRia
         {
             Workbook curWB = Globals.ThisAddIn.Application.ActiveWorkbook;
             List<string> sheetList = new List<string>();
-            foreach (Worksheet shts in curWB.Worksheets)
+            foreach (Worksheet sht in curWB.Worksheets)
             {
-                sheetList.Add(shts.Name);
-                Marshal.ReleaseComObject(shts);
+                sheetList.Add(sht.Name);
+                Marshal.ReleaseComObject(sht);
             }
             Marshal.ReleaseComObject(curWB);
             using (Frm_EWKSum frm = new Frm_EWKSum(sheetList))
